@@ -11,8 +11,8 @@ namespace IncrementDecrementOperators
             int y = x++; // postincemrement
             Console.WriteLine("x = " + x + ", y = " + y);
 
-            // Compound assignment, not ++x: x becomes 12 and z gets 12, the new value.
-            int z = x = x + 1; //preincrement
+            // Pre-increment yields the new value: x becomes 12, then z gets 12.
+            int z = ++x; //preincrement
             Console.WriteLine("x = " + x + ", z = " + z); 
         }
     }
